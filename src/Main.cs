@@ -276,15 +276,15 @@ namespace S.A.P_HM
             return count;
         }
         /// <summary>
-        /// Random index for shuffle. Random.Next excludes its upper bound. With an empty list the
-        /// bound is -1, Next throws, and -1 is returned, which clears the selection.
+        /// Random index for shuffle, any song of the list: Random.Next excludes its upper bound, so
+        /// the bound is Count. With an empty list, -1 is returned, which clears the selection.
         /// </summary>
         private int _Shuffle()
         {
             try
             {
                 Random rng = new Random();
-                int num = rng.Next(0, lstPath.Items.Count - 1);
+                int num = lstPath.Items.Count == 0 ? -1 : rng.Next(0, lstPath.Items.Count);
                 return num;
             }
             catch (Exception)
