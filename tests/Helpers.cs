@@ -25,6 +25,20 @@ namespace S.A.P_HM.Tests
             Directory.CreateDirectory(Music);
             Environment.CurrentDirectory = Root;
         }
+        /// <summary>
+        /// Writes songs a.mp3, b.mp3... of 10 s (First by Ann, Second by Bob, Third by Cid) into
+        /// the music folder, names it alone in Favorite.txt, and starts Main.
+        /// </summary>
+        public Main StartWithSongs(int count)
+        {
+            string[] titles = { "First", "Second", "Third" }, artists = { "Ann", "Bob", "Cid" };
+            for (int i = 0; i < count; i++)
+            {
+                Helpers.Mp3(Music, (char)('a' + i) + ".mp3", titles[i], artists[i]);
+            }
+            File.WriteAllText("Favorite.txt", Music);
+            return StartMain();
+        }
         /// <summary>Main as Program starts it: created, then shown, which loads Favorite.txt's folders.</summary>
         public Main StartMain()
         {

@@ -23,10 +23,7 @@ namespace S.A.P_HM.Tests
         {
             using (WorkingFolder wf = new WorkingFolder())
             {
-                Mp3(wf.Music, "a.mp3", "First", "Ann");
-                Mp3(wf.Music, "b.mp3", "Second", "Bob");
-                File.WriteAllText("Favorite.txt", wf.Music + Environment.NewLine);
-                Main main = wf.StartMain();
+                Main main = wf.StartWithSongs(2);
                 Song[] songs = Get<ListBox>(main, "lstTitle").Items.Cast<Song>().OrderBy(s => s.ToString()).ToArray();
                 Assert.Equal(new[] { "First", "Second" }, songs.Select(s => s.ToString()));
                 Assert.Equal(new[] { "Ann", "Bob" }, songs.Select(s => Get<string>(s, "artist")));
@@ -53,10 +50,7 @@ namespace S.A.P_HM.Tests
         {
             using (WorkingFolder wf = new WorkingFolder())
             {
-                Mp3(wf.Music, "a.mp3", "First", "Ann");
-                Mp3(wf.Music, "b.mp3", "Second", "Bob");
-                File.WriteAllText("Favorite.txt", wf.Music);
-                Main main = wf.StartMain();
+                Main main = wf.StartWithSongs(2);
                 ListBox titles = Get<ListBox>(main, "lstTitle");
                 ListBox paths = Get<ListBox>(main, "lstPath");
                 // Nothing loaded: Play starts the first song.
@@ -88,11 +82,7 @@ namespace S.A.P_HM.Tests
         {
             using (WorkingFolder wf = new WorkingFolder())
             {
-                Mp3(wf.Music, "a.mp3", "First", "Ann");
-                Mp3(wf.Music, "b.mp3", "Second", "Bob");
-                Mp3(wf.Music, "c.mp3", "Third", "Cid");
-                File.WriteAllText("Favorite.txt", wf.Music);
-                Main main = wf.StartMain();
+                Main main = wf.StartWithSongs(3);
                 ListBox titles = Get<ListBox>(main, "lstTitle");
                 ProgressBar bar = Get<ProgressBar>(main, "pgSeekBar");
                 titles.SelectedIndex = 2;
@@ -152,10 +142,7 @@ namespace S.A.P_HM.Tests
         {
             using (WorkingFolder wf = new WorkingFolder())
             {
-                Mp3(wf.Music, "a.mp3", "First", "Ann");
-                Mp3(wf.Music, "b.mp3", "Second", "Bob");
-                File.WriteAllText("Favorite.txt", wf.Music);
-                Main main = wf.StartMain();
+                Main main = wf.StartWithSongs(2);
                 ListBox titles = Get<ListBox>(main, "lstTitle");
                 titles.SelectedIndex = 1;
                 main.Player.controls.currentPosition = 9.5;
@@ -264,10 +251,7 @@ namespace S.A.P_HM.Tests
         {
             using (WorkingFolder wf = new WorkingFolder())
             {
-                Mp3(wf.Music, "a.mp3", "First", "Ann");
-                Mp3(wf.Music, "b.mp3", "Second", "Bob");
-                File.WriteAllText("Favorite.txt", wf.Music);
-                Main main = wf.StartMain();
+                Main main = wf.StartWithSongs(2);
                 ListBox titles = Get<ListBox>(main, "lstTitle");
                 ThumbnailButton[] buttons = Get<TaskbarAssistant>(main, "taskbarAssistant").ThumbnailButtons.ToArray();
                 Action<int> press = i => Get<EventHandler<ThumbButtonClickEventArgs>>(buttons[i], "Click")(buttons[i], new ThumbButtonClickEventArgs());

@@ -95,23 +95,22 @@ namespace S.A.P_HM.Tests
         {
             using (WorkingFolder wf = new WorkingFolder())
             {
-                Mp3(wf.Music, "a.mp3", "First", "Ann", 10, "Line one\nLine two");
+                string sung = Mp3(wf.Music, "a.mp3", "First", "Ann", 10, "Line one\nLine two");
+                string plain = Mp3(wf.Music, "b.mp3", "Second", "Bob");
                 File.WriteAllText("Favorite.txt", wf.Music);
                 Main main = wf.StartMain();
+                ListBox titles = Get<ListBox>(main, "lstTitle"), paths = Get<ListBox>(main, "lstPath");
                 Click(main, "btnFind_Lyrics");
                 Assert.Empty(Application.OpenForms.OfType<Lyrics>());
 
-                Get<ListBox>(main, "lstTitle").SelectedIndex = 0;
+                titles.SelectedIndex = paths.Items.IndexOf(sung);
                 Click(main, "btnFind_Lyrics");
                 Lyrics lyrics = Opened<Lyrics>();
                 Assert.Equal("First", Get<Label>(lyrics, "lblTitle").Text);
                 Assert.Equal(new[] { "Line one", "Line two" }, Get<TextBox>(lyrics, "txtLyrics").Lines);
                 lyrics.Dispose();
 
-                Mp3(wf.Root, "b.mp3", "Second", "Bob");
-                Properties.Settings.Default.PathInfo = Path.Combine(wf.Root, "b.mp3");
-                main.LoadMusic(wf.Root);
-                Get<ListBox>(main, "lstTitle").SelectedIndex = 1;
+                titles.SelectedIndex = paths.Items.IndexOf(plain);
                 Click(main, "btnFind_Lyrics");
                 Assert.Equal("No lyrics found", Get<TextBox>(Opened<Lyrics>(), "txtLyrics").Text);
             }
@@ -122,12 +121,9 @@ namespace S.A.P_HM.Tests
         {
             using (WorkingFolder wf = new WorkingFolder())
             {
-                Mp3(wf.Music, "a.mp3", "First", "Ann");
-                Mp3(wf.Music, "b.mp3", "Second", "Bob");
-                File.WriteAllText("Favorite.txt", wf.Music);
-                Main main = wf.StartMain();
-                ListBox paths = Get<ListBox>(main, "lstPath");
-                Get<ListBox>(main, "lstTitle").SelectedIndex = 0;
+                Main main = wf.StartWithSongs(2);
+                ListBox titles = Get<ListBox>(main, "lstTitle");
+                titles.SelectedIndex = 0;
                 main.Player.controls.currentPosition = 9.5;
                 Tick(main, "tmSeek");
                 Assert.Empty(Application.OpenForms.OfType<Notification>());
@@ -142,9 +138,8 @@ namespace S.A.P_HM.Tests
                 main.Player.controls.currentPosition = 9.5;
                 Tick(main, "tmSeek");
                 Notification notification = Opened<Notification>();
-                string next = (string)paths.Items[0];
-                Assert.Equal(Path.GetFileName(next), Get<Label>(notification, "lblTitle").Text);
-                Assert.Equal(next.EndsWith("a.mp3") ? "Ann" : "Bob", Get<Label>(notification, "lblArtist").Text);
+                Assert.Equal(Path.GetFileName((string)Get<ListBox>(main, "lstPath").Items[0]), Get<Label>(notification, "lblTitle").Text);
+                Assert.Equal(Get<string>(titles.Items[0], "artist"), Get<Label>(notification, "lblArtist").Text);
                 Rectangle area = Screen.PrimaryScreen.WorkingArea;
                 Assert.Equal(new Point(area.Right - notification.Width, area.Bottom - notification.Height), notification.Location);
             }
