@@ -96,7 +96,10 @@ namespace S.A.P_HM
                 ListBox lb = sender as ListBox;
                 Song p = lb.Items[e.Index] as Song;
                 e.DrawBackground();
-                p.DrawItem(e.Graphics, e.Bounds, new Font(lstTitle.Items[e.Index].ToString(), 10));
+                using (Font font = new Font(lstTitle.Items[e.Index].ToString(), 10))
+                {
+                    p.DrawItem(e.Graphics, e.Bounds, font);
+                }
             }
             catch (Exception)
             {
@@ -184,7 +187,10 @@ namespace S.A.P_HM
                 if (Tag.Tag.Pictures.Length >= 1)
                 {
                     Byte[] data = Tag.Tag.Pictures[0].Data.Data;
-                    image = Image.FromStream(new MemoryStream(data)).GetThumbnailImage(180, 180, null, IntPtr.Zero);
+                    using (Image full = Image.FromStream(new MemoryStream(data)))
+                    {
+                        image = full.GetThumbnailImage(180, 180, null, IntPtr.Zero);
+                    }
                 }
                 else
                 {
@@ -195,7 +201,10 @@ namespace S.A.P_HM
             {
                 image = Properties.Resources.Album;
             }
-            image = image.GetThumbnailImage(180, 180, null, IntPtr.Zero);
+            using (Image source = image)
+            {
+                image = source.GetThumbnailImage(180, 180, null, IntPtr.Zero);
+            }
             return image;
         }
         private string GetArtist(string path)
@@ -309,6 +318,7 @@ namespace S.A.P_HM
         {
             // Setting URL makes Windows Media Player load and start the file.
             Player.URL = lstPath.SelectedItem.ToString();
+            ptbCover.Image?.Dispose();
             ptbCover.Image = GetCoverMusic(lstPath.SelectedItem.ToString());
             tmSeek.Start();
         }
