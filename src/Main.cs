@@ -33,13 +33,13 @@ namespace S.A.P_HM
         
         public WMPLib.WindowsMediaPlayer Player = new WMPLib.WindowsMediaPlayer();
         int Svol = 0;
-        int temp;
+        int splitterPosition;
         public Main()
         {
             InitializeComponent();
             // Remember the splitter position set in the designer so btnShow_Hide can restore it
             // after collapsing the list to 90.
-            temp = splitContainerControl1.SplitterPosition;
+            splitterPosition = splitContainerControl1.SplitterPosition;
             path = System.Environment.CurrentDirectory + "\\Favorite.txt";
             St = new Settings();
             if(System.IO.File.Exists(path) == true)
@@ -329,7 +329,7 @@ namespace S.A.P_HM
             // this.
             if (splitContainerControl1.SplitterPosition == 90)
             {
-                splitContainerControl1.SplitterPosition = temp;
+                splitContainerControl1.SplitterPosition = splitterPosition;
                 label1.Visible = true;
             }
             else

@@ -238,7 +238,7 @@ namespace S.A.P_HM.Tests
                 Assert.Equal(90, split.SplitterPosition);
                 Assert.False(caption.Visible);
                 Click(main, "btnShow_Hide");
-                Assert.Equal(Get<int>(main, "temp"), split.SplitterPosition);
+                Assert.Equal(Get<int>(main, "splitterPosition"), split.SplitterPosition);
                 Assert.True(caption.Visible);
 
                 split.SplitterPosition = 50;
