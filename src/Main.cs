@@ -84,8 +84,7 @@ namespace S.A.P_HM
             // shows a round cover.
             System.Drawing.Drawing2D.GraphicsPath GraphicPath = new System.Drawing.Drawing2D.GraphicsPath();
             GraphicPath.AddEllipse(0, 0, ptbCover.Width, ptbCover.Height);
-            Region R = new Region(GraphicPath);
-            ptbCover.Region = R;
+            ptbCover.Region = new Region(GraphicPath);
         }
         private void lstTitle_DrawItem(object sender, DrawItemEventArgs e)
         {
@@ -127,7 +126,7 @@ namespace S.A.P_HM
             {
                 Tg.Close();
                 System.IO.File.Delete(path);
-                StreamWriter Tgi = new StreamWriter(path, true); ;
+                StreamWriter Tgi = new StreamWriter(path, true);
                 Tgi.WriteLine(Environment.GetFolderPath(Environment.SpecialFolder.MyMusic));
                 Tgi.Close();
                 DocGhiFile(path);
@@ -163,7 +162,7 @@ namespace S.A.P_HM
                     }
                     catch (Exception e)
                     {
-                        string temp = Path.GetFileName(f.FullName).ToString();
+                        string temp = Path.GetFileName(f.FullName);
                         title = temp.Substring(0, temp.Length - 4);
                     }
                     lstTitle.Items.Add(new Song(GetCoverMusic(f.FullName), title, GetArtist(f.FullName)));
@@ -223,17 +222,14 @@ namespace S.A.P_HM
         }
         private int GetVol()
         {
-
-            int X = 0;
             MMDeviceEnumerator DevEnum = new MMDeviceEnumerator();
             MMDevice device = DevEnum.GetDefaultAudioEndpoint(EDataFlow.eRender, ERole.eMultimedia);
-            int vol = 0;
             // The endpoint scalar runs from 0.0 to 1.0. For example, 0.37 times 100 gives 37 on
             // the slider's 0–100 scale.
-            vol = Convert.ToInt32(device.AudioEndpointVolume.MasterVolumeLevelScalar * 100);
-            if (vol < X)
+            int vol = Convert.ToInt32(device.AudioEndpointVolume.MasterVolumeLevelScalar * 100);
+            if (vol < 0)
             {
-                vol = X / 100;
+                vol = 0;
             }
             return vol;
 
@@ -293,8 +289,7 @@ namespace S.A.P_HM
             try
             {
                 Random rng = new Random();
-                int num = lstPath.Items.Count == 0 ? -1 : rng.Next(0, lstPath.Items.Count);
-                return num;
+                return lstPath.Items.Count == 0 ? -1 : rng.Next(0, lstPath.Items.Count);
             }
             catch (Exception)
             {
@@ -472,7 +467,7 @@ namespace S.A.P_HM
                     }
                     catch (Exception)
                     {
-                        string temp = Path.GetFileName(select).ToString();
+                        string temp = Path.GetFileName(select);
                         title = temp.Substring(0, temp.Length - 4);
                     }
                     lstTitle.Items.Add(new Song(GetCoverMusic(select), title, GetArtist(select)));
@@ -524,7 +519,7 @@ namespace S.A.P_HM
             // Converts the click position into seconds. For example, a width of 1146 and a Maximum
             // of 200 give a ratio of 5.73, so a click at x 573 seeks to 100 s.
             float x = this.PointToClient(Control.MousePosition).X - pgSeekBar.Bounds.X;
-            float ratio = (float)pgSeekBar.Width / (float)pgSeekBar.Maximum;
+            float ratio = (float)pgSeekBar.Width / pgSeekBar.Maximum;
             float value = x / ratio;
             pgSeekBar.Value = Convert.ToInt32(value);
             Player.controls.currentPosition = Convert.ToInt32(value);
